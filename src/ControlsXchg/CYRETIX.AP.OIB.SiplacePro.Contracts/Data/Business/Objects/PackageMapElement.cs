@@ -1,4 +1,5 @@
 using System.Runtime.Serialization;
+using Cyretix.As.Oib.SiplacePro.Contracts.Data.Architecture.BaseClasses;
 
 namespace Cyretix.As.Oib.SiplacePro.Contracts.Data.Business.Objects
 {
@@ -7,7 +8,7 @@ namespace Cyretix.As.Oib.SiplacePro.Contracts.Data.Business.Objects
     /// Connect of Package map and package type with pins.
     /// </summary>
 	[DataContract(Namespace = "http://www.siplace.com/OIB/2008/05/SiplacePro/Contracts/Data/Business/Objects/")]
-    public class PackageMapElement
+    public class PackageMapElement : NonServerObjectBase
     {
     }
 		
